@@ -44,9 +44,9 @@ public class GetConfig
         if (StageDic == null)
         {
             StageDic = new Dictionary<int, StageConfig>();
-            foreach (StageConfig item in AllConfig.m_Stage_data.config)
+            foreach (StageConfig stage in AllConfig.m_Stage_data.config)
             {
-                StageDic[item.id] = item;
+                StageDic[stage.id] = stage;
             }
         }
         if (StageDic.ContainsKey(id))
